@@ -1,0 +1,9 @@
+/*
+ * Signals a value–weight array whose first index is not zero.
+ */
+using System;
+
+namespace NumericalCalculator.Exceptions
+{
+    public class ValueArrayLowerBoundDifferentThenZeroException : Exception { }
+}

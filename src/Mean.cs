@@ -25,13 +25,11 @@ namespace NumericalCalculator
             double sum = 0;
             foreach (var value in values)
             {
-                var tmpValue = (double) value;
-                sum += tmpValue;
+                sum += value;
             }
 
             // The sum is divided by the item count, so 1, 2 and 6 give 9 / 3 = 3.
-            double mean = sum / valueCount;
-            return mean;
+            return sum / valueCount;
         }
 
         /// <summary>
